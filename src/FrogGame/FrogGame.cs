@@ -482,6 +482,7 @@ namespace frogger
             pad3.Visible=false;
             pad4.Visible=false;
             pad5.Visible=false;
+            hometime.Reset();
             hometime.Start();
             scored_in.Visible=false;
         }
@@ -1116,7 +1117,7 @@ namespace frogger
             this.multi.AutoSize = true;
             this.multi.BackColor = System.Drawing.Color.Transparent;
             this.multi.Font = new System.Drawing.Font("OCR A Extended", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.multi.ForeColor = System.Drawing.Color.Transparent;
+            this.multi.ForeColor = System.Drawing.SystemColors.Control;
             this.multi.Location = new System.Drawing.Point(19, 719);
             this.multi.Name = "multi";
             this.multi.Size = new System.Drawing.Size(53, 20);

@@ -136,10 +136,14 @@ namespace FROGGER.Tests
             Assert.Equal(0, Vite);
             Assert.Equal("         Game Over", Controllo("welcome").Text);
             Assert.True(Controllo("welcome").Visible && Controllo("option1").Visible);
+            // The time waited on the menu is not counted for the new game's first frog.
+            Thread.Sleep(6500);
             Tasti("A");
             Assert.Equal(3, Vite);
             Assert.True(Controllo("life3").Visible);
             Assert.Equal("(x3)", Controllo("multi").Text);
+            Casa("R");
+            Assert.Equal("105", Controllo("currentscore").Text);
         }
 
         [Fact]
