@@ -149,7 +149,7 @@ namespace frogger
             rightcar2.Left=offscreen_onscreen(rightcar2.Left,rightcar2.Width);
             rightcar3.Left=offscreen_onscreen(rightcar3.Left,rightcar3.Width);
             rightcar4.Left=offscreen_onscreen(rightcar4.Left,rightcar4.Width);
-            rightcar5.Left=offscreen_onscreen(rightcar5.Left,rightcar4.Width);
+            rightcar5.Left=offscreen_onscreen(rightcar5.Left,rightcar5.Width);
             rightcar6.Left=offscreen_onscreen(rightcar6.Left,rightcar6.Width);
 
             rightcar_hit_frog();
