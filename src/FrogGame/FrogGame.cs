@@ -401,10 +401,9 @@ namespace frogger
             // Stopping before reading gives a fixed Elapsed value. Reset and Start below begin
             // timing the next frog.
             hometime.Stop();
-            TimeSpan ts=hometime.Elapsed;
             // The elapsed time is truncated to whole seconds, so 5.9 s counts as 5 and earns the
             // top base score. The 5/6 boundary therefore has no gap.
-            double seconds=(int)ts.TotalSeconds;
+            double seconds=(int)hometime.Elapsed.TotalSeconds;
             scored_in.Visible=true;
             scored_in.Text="LAST FROG SCORED IN:"+seconds+" SECONDS!";
             if(seconds<=5)
