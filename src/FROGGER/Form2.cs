@@ -240,13 +240,10 @@ namespace FROGGER
             if (suoni == true)
                 avanti.Play();
 
-            int f = rana.Location.X;
             // Bounds for the moves below keep the frog in columns 1 to 13 and rows 2 to 14: Right
             // needs X < 624, Left X >= 96, Up Y > 96, Down Y < 672.
-            int c = rana.Location.Y;
-
             //FROG-MOVE
-            if (e.KeyData == Keys.Right && f < 624)
+            if (e.KeyData == Keys.Right && rana.Location.X < 624)
             {
                 right = true;
                 // The rotation applied depends on the previous facing. Pressing the direction
@@ -271,7 +268,7 @@ namespace FROGGER
                 }
                 posy++;
             }//if right
-            else if (e.KeyData == Keys.Left && f >= 96)
+            else if (e.KeyData == Keys.Left && rana.Location.X >= 96)
             {
                 left = true;
                 if (right==true)
@@ -294,7 +291,7 @@ namespace FROGGER
                 }
                 posy--;
             }//if left
-            else if (e.KeyData == Keys.Up && c > 96 && rana.Location!=mappa[3,2].Location&&
+            else if (e.KeyData == Keys.Up && rana.Location.Y > 96 && rana.Location!=mappa[3,2].Location&&
                 rana.Location!=mappa[3,3].Location&&rana.Location!=mappa[3,5].Location&&
                 rana.Location != mappa[3, 6].Location && rana.Location != mappa[3, 8].Location &&
                 rana.Location != mappa[3, 9].Location && rana.Location != mappa[3, 11].Location
@@ -323,7 +320,7 @@ namespace FROGGER
                 }
                 posx--;
             }//if up
-            else if (e.KeyData == Keys.Down && c < 672)
+            else if (e.KeyData == Keys.Down && rana.Location.Y < 672)
             {
                 down = true;
                 if (up == true)
